@@ -1,0 +1,9 @@
+using Enterprise.Backup.MetadataStore;
+
+namespace Enterprise.Backup
+{
+  public interface IStoreObjectPropertiesProvider
+  {
+    MetadataProperties GetMetadataProperties(Metadata metadata);
+  }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Backup
+{
+  public static class StandardBackupColumnNames
+  {
+    public const string Size = "Size";
+  }
+}
