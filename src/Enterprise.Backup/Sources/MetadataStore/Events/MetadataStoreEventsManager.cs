@@ -1,0 +1,6 @@
+namespace Enterprise.Backup.MetadataStore.Events
+{
+  public class MetadataStoreEventsManager
+  {
+  }
+}

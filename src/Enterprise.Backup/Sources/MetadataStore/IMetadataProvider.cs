@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Enterprise.Backup.MetadataStore
+{
+  public interface IMetadataProvider
+  {
+    IEnumerable<StatisticsCalculationResult> CalculateStatistics(StatisticsCalculationParameters parameters);
+  }
+}

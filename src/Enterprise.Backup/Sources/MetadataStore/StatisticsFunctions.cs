@@ -1,0 +1,8 @@
+namespace Enterprise.Backup.MetadataStore
+{
+  public enum StatisticsFunctions
+  {
+    Count,
+    Sum
+  }
+}
