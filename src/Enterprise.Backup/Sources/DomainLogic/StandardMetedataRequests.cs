@@ -12,7 +12,7 @@ namespace Enterprise.Backup
       MetadataFilteringExpression metadataFilteringExpression)
     {
       var objectCount = new StatisticsCalculationField("*", StatisticsFunctions.Count);
-      var size = new StatisticsCalculationField("Size", StatisticsFunctions.Sum);
+      var size = new StatisticsCalculationField(StandardBackupColumnNames.Size, StatisticsFunctions.Sum);
       var results = metadataProvider.CalculateStatistics(
         new StatisticsCalculationParameters(new[] { objectCount, size }, metadataFilteringExpression));
 
